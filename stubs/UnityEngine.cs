@@ -1,0 +1,3 @@
+// Stand-in for the Unity engine: only the namespace that src/ names.
+namespace UnityEngine {
+}
