@@ -14,6 +14,5 @@ public enum ScreenPosition {
 	Right,
 	LowerLeft,
 	LowerMiddle,
-	LowerRight}
-
-;
+	LowerRight
+}
